@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class CharacterLocking : MonoBehaviour {
+	public static int playerCounter;
+}

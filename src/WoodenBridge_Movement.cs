@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class WoodenBridge_Movement : MonoBehaviour {
+	public static bool WoodCrateOnBridge;
+}
